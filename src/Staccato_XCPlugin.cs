@@ -17,6 +17,8 @@ public partial class Staccato_XCPlugin : BaseUnityPlugin
     /// Assets are looked up beside the plugin DLL.
     /// </summary>
     public static string BasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+
+    internal new static ManualLogSource Logger;
     
     
     
